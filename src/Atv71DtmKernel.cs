@@ -28,7 +28,7 @@ namespace Atv71Dtm.Kernel
 		}
 
 		public override String GetActiveXGuid() {
-			throw new Exception("The method or operation is not implemented.");
+			return typeof(Atv71HMIActiveX).GUID.ToString();
 		}
 
 		/// <summary>
